@@ -40,9 +40,8 @@ public class LoadingControler : MonoBehaviour
 	 
 	 void NextStep()
 	{
-			// Later checks overwrite earlier ones: the first call makes step 1 and shows
-			// loadingText2; from the fourth call on, loadingText5 stays.
-			step += 1f;
+			// Later checks overwrite earlier ones: the first call shows loadingText1;
+			// from the fifth call on, loadingText5 stays.
 			if (step >= 0f) {
 			  LoadingText.text = loadingText1;
 			}
@@ -62,6 +61,7 @@ public class LoadingControler : MonoBehaviour
 			{
 			  LoadingText.text = loadingText5;
 			}
+			step += 1f;
 			
 		
 	}
